@@ -1,0 +1,140 @@
+using System.Reflection;
+
+namespace PC_DMIS_ProblemReportTool.Utility
+{
+    public class AutoMationInvoke
+    {
+        /// <summary>
+        /// Get the property of the object that has been invoked
+        /// </summary>
+        /// <param name="rObj"></param>
+        /// <param name="proName"></param>
+        /// <returns></returns>
+        public static object InvokePropertyForGet(object rObj, string proName)
+        {
+            // Any failure, including a null object or an unknown name, ends in null. A caller
+            // cannot tell a failed lookup from a property whose value is null.
+            object retValue;//return value
+            try
+            {
+                if (rObj == null)
+                {
+                    throw new System.Exception("The object invoked is null.");
+                }
+                System.Type t = rObj.GetType();
+                retValue = t.InvokeMember(proName, BindingFlags.GetProperty, null, rObj, null);
+            }
+            catch (System.Exception)
+            {
+                retValue = null;
+            }
+            return retValue;
+        }
+
+        /// <summary>
+        /// Unlike InvokePropertyForGet, this throws instead of returning null. The object must also
+        /// expose a readable Count member, because Count is read before the requested property and
+        /// a failure there throws.
+        /// </summary>
+        public static object InvokePropertyForGet2(object rObj, string proName)
+        {
+            if (rObj == null)
+            {
+                throw new System.Exception("The object invoked is null.");
+            }
+
+            System.Reflection.MethodInfo[] mis1;
+            TypeAttributes t;
+            System.Type st;
+            System.Reflection.MethodInfo[] mis2;//method information about property getting
+            System.Type rt = rObj.GetType();
+
+            mis1 = rt.GetMethods();
+            // Calls ToString on every string property's value, so an object with a null string
+            // property throws here.
+            foreach (PropertyInfo pi in rObj.GetType().GetProperties())
+            {
+                if (pi.PropertyType.FullName == "System.String")
+                {
+                    string s;
+
+                    s = pi.GetValue(rObj, null).ToString();
+                }
+            }
+            System.Type rt2 = rObj.GetType();
+            rt2.GetMethods();
+            rt2.GetProperties();
+            st = rObj.GetType();//for debugging only
+            mis2 = st.GetMethods();
+            rt2.InvokeMember("Count", BindingFlags.GetProperty, null, rObj, null);
+            System.Reflection.PropertyInfo[] pis1 = st.GetProperties();
+            t = rt2.Attributes;
+            t.GetType();//for debugging
+            return rt2.InvokeMember(proName, BindingFlags.GetProperty, null, rObj, null);
+        }
+
+        /// <summary>
+        /// Set properties for Object has been invoked
+        /// </summary>
+        /// <param name="rObj">The object</param>
+        /// <param name="proName">The properties name</param>
+        /// <param name="val">set the property with this value</param>
+        public static void InvokePropertyForSet(object rObj, string proName, object val)
+        {
+            if (rObj == null)
+            {
+                throw new System.Exception("The object invoked is null.");
+            }
+
+            System.Type t = rObj.GetType();
+            // The value is passed as the single argument, so only non-indexed properties can be
+            // set this way.
+            t.InvokeMember(proName, BindingFlags.SetProperty, null, rObj, new object[] { val });
+        }
+
+        /// <summary>
+        /// Invokes the method.
+        /// </summary>
+        /// <param name="rObj">The robj.</param>
+        /// <param name="methodName">Name of the method.</param>
+        /// <param name="paramVals">The param vals.</param>
+        /// <returns></returns>
+        public static object InvokeMethod(object rObj, string methodName, params object[] paramVals)
+        {
+            if (rObj == null)
+            {
+                throw new System.Exception("The object invoked is null.");
+            }
+
+            System.Type t = rObj.GetType();
+
+            // Arguments are matched by the default binder in the order given; a null paramVals
+            // means the method is called with no arguments.
+            return t.InvokeMember(methodName, BindingFlags.InvokeMethod, null, rObj, paramVals);
+        }
+
+        /// <summary>
+        /// Gets the types from params.
+        /// </summary>
+        /// <param name="paramsVals"></param>
+        /// <returns></returns>
+        public static System.Type[] getTypesFromParams(params object[] paramsVals)
+        {
+            // A null or empty input gives an empty array, never null.
+            if (paramsVals == null || paramsVals.Length == 0)
+            {
+                return new System.Type[0];
+            }
+            // Length - 1 + 1 is simply one slot per argument.
+            System.Type[] types = new System.Type[paramsVals.Length - 1 + 1];
+            for (int i = 0; i <= paramsVals.Length - 1; i++)
+            {
+                // A null argument throws here. Type.GetType with a bare full name only finds types
+                // in mscorlib or the calling assembly, so types from other assemblies come back as
+                // null.
+                types[i] = System.Type.GetType(paramsVals[i].GetType().FullName);
+            }
+            return types;
+        }
+    }
+}
