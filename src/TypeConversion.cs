@@ -11,6 +11,7 @@ namespace PC_DMIS_ProblemReportTool
         {
             get
             {
+                _ByteArray = System.Text.Encoding.Default.GetBytes(sToConvert);
                 return _ByteArray;
             }
         }
@@ -18,8 +19,8 @@ namespace PC_DMIS_ProblemReportTool
         //Attention! The string returned by this Function may not be 8 in length
         public static string Dec2Bin(long n)
         {
-            // Starts as null, so n = 0 skips the loop and returns null rather than "0".
-            string Dec2Bin = null;
+            // Starts as "0" for n = 0, which skips the loop; any other n replaces it with its digits.
+            string Dec2Bin = n == 0 ? "0" : null;
             // Builds the digits from least to most significant. For example, 6 gives 0, then 1,
             // then 1, which reads as "110".
             while (n != 0)

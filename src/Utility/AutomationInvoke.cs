@@ -32,9 +32,8 @@ namespace PC_DMIS_ProblemReportTool.Utility
         }
 
         /// <summary>
-        /// Unlike InvokePropertyForGet, this throws instead of returning null. The object must also
-        /// expose a readable Count member, because Count is read before the requested property and
-        /// a failure there throws.
+        /// Unlike InvokePropertyForGet, this throws instead of returning null when the object is null
+        /// or the property can't be read.
         /// </summary>
         public static object InvokePropertyForGet2(object rObj, string proName)
         {
@@ -43,33 +42,7 @@ namespace PC_DMIS_ProblemReportTool.Utility
                 throw new System.Exception("The object invoked is null.");
             }
 
-            System.Reflection.MethodInfo[] mis1;
-            TypeAttributes t;
-            System.Type st;
-            System.Reflection.MethodInfo[] mis2;//method information about property getting
-            System.Type rt = rObj.GetType();
-
-            mis1 = rt.GetMethods();
-            // Calls ToString on every string property's value, so an object with a null string
-            // property throws here.
-            foreach (PropertyInfo pi in rObj.GetType().GetProperties())
-            {
-                if (pi.PropertyType.FullName == "System.String")
-                {
-                    string s;
-
-                    s = pi.GetValue(rObj, null).ToString();
-                }
-            }
             System.Type rt2 = rObj.GetType();
-            rt2.GetMethods();
-            rt2.GetProperties();
-            st = rObj.GetType();//for debugging only
-            mis2 = st.GetMethods();
-            rt2.InvokeMember("Count", BindingFlags.GetProperty, null, rObj, null);
-            System.Reflection.PropertyInfo[] pis1 = st.GetProperties();
-            t = rt2.Attributes;
-            t.GetType();//for debugging
             return rt2.InvokeMember(proName, BindingFlags.GetProperty, null, rObj, null);
         }
 
@@ -129,10 +102,8 @@ namespace PC_DMIS_ProblemReportTool.Utility
             System.Type[] types = new System.Type[paramsVals.Length - 1 + 1];
             for (int i = 0; i <= paramsVals.Length - 1; i++)
             {
-                // A null argument throws here. Type.GetType with a bare full name only finds types
-                // in mscorlib or the calling assembly, so types from other assemblies come back as
-                // null.
-                types[i] = System.Type.GetType(paramsVals[i].GetType().FullName);
+                // A null argument throws here.
+                types[i] = paramsVals[i].GetType();
             }
             return types;
         }
