@@ -6,7 +6,7 @@ namespace PC_DMIS_ProblemReportTool
     /// The main window: a check box for each collecting choice and the selected folder, each bound
     /// to its user setting, so that they are saved on exit and shown again at the next start.
     /// </summary>
-    public partial class MainForm : Form
+    public class MainForm : Form
     {
         private static readonly string[] _CheckBoxSettings = new string[]
         {
