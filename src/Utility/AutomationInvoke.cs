@@ -42,8 +42,8 @@ namespace PC_DMIS_ProblemReportTool.Utility
                 throw new System.Exception("The object invoked is null.");
             }
 
-            System.Type rt2 = rObj.GetType();
-            return rt2.InvokeMember(proName, BindingFlags.GetProperty, null, rObj, null);
+            System.Type t = rObj.GetType();
+            return t.InvokeMember(proName, BindingFlags.GetProperty, null, rObj, null);
         }
 
         /// <summary>
@@ -98,9 +98,8 @@ namespace PC_DMIS_ProblemReportTool.Utility
             {
                 return new System.Type[0];
             }
-            // Length - 1 + 1 is simply one slot per argument.
-            System.Type[] types = new System.Type[paramsVals.Length - 1 + 1];
-            for (int i = 0; i <= paramsVals.Length - 1; i++)
+            System.Type[] types = new System.Type[paramsVals.Length];
+            for (int i = 0; i < paramsVals.Length; i++)
             {
                 // A null argument throws here.
                 types[i] = paramsVals[i].GetType();
