@@ -20,22 +20,22 @@ namespace PC_DMIS_ProblemReportTool
         public static string Dec2Bin(long n)
         {
             // Starts as "0" for n = 0, which skips the loop; any other n replaces it with its digits.
-            string Dec2Bin = n == 0 ? "0" : null;
+            string binary = n == 0 ? "0" : null;
             // Builds the digits from least to most significant. For example, 6 gives 0, then 1,
             // then 1, which reads as "110".
             while (n != 0)
             {
                 if (n % 2 != 0)
                 {
-                    Dec2Bin = "1" + Dec2Bin;
+                    binary = "1" + binary;
                 }
                 else
                 {
-                    Dec2Bin = "0" + Dec2Bin;
+                    binary = "0" + binary;
                 }
                 n = n / 2;
             }
-            return Dec2Bin; // Return the value
+            return binary;
         }
     }
 }
