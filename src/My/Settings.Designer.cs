@@ -35,20 +35,13 @@ namespace PC_DMIS_ProblemReportTool.My
             {
                 if ((addedHandler == false))
                 {
-                    object objLock = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(objLock);
-                    global::System.Threading.Monitor.Enter(objLock);
-                    try
+                    lock (addedHandlerLockObject)
                     {
                         if ((addedHandler == false))
                         {
                             PC_DMIS_ProblemReportTool.My.MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        global::System.Threading.Monitor.Exit(objLock);
                     }
                 }
                 return defaultInstance;
